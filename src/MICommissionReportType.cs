@@ -1,0 +1,9 @@
+namespace Bralerio.Shared.VMGold.MF
+{
+    public enum MICommissionReportType : byte
+    {
+        Recievable = 0,
+
+        Recieved = 1
+    }
+}
