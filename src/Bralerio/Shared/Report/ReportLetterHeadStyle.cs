@@ -1,0 +1,7 @@
+namespace Bralerio.Shared.Report
+{
+    public enum ReportLetterHeadStyle : byte
+    {
+        Normal = 0
+    }
+}
