@@ -38,7 +38,8 @@ namespace Bralerio.Shared.VMGold.MF.Example
             string encrypted = protect.Encrypt(args[1], args[0]);
             Console.WriteLine("Encrypted: " + encrypted);
             Console.WriteLine("Decrypted: " + protect.Decrypt(args[1], encrypted));
-            Console.WriteLine("Installed in {0, 1, 7}: " + protect.IsVMProInstalled(new byte[] { 0, 1, 7 }));
+            byte product = (byte)ApplicationName.PolicyMagic;
+            Console.WriteLine("Installed in {0, " + product + ", 7}: " + protect.IsVMProInstalled(new byte[] { 0, product, 7 }));
             Console.WriteLine("Installed in {0, 7}: " + protect.IsVMProInstalled(new byte[] { 0, 7 }));
             string vmProPath = protect.GetVMProPath();
             Console.WriteLine("Install path: " + (vmProPath == null ? "(the registry holds none)" : vmProPath));
