@@ -3,9 +3,7 @@ using System.Data;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Web;
-using Bralerio.Shared;
 using Bralerio.Shared.Report.Crystal;
-using Bralerio.Shared.VMGold.MF;
 
 namespace Bralerio.Shared.VMGold.MF.Example
 {
