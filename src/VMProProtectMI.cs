@@ -111,11 +111,12 @@ namespace Bralerio.Shared.VMGold.MF
         #region GetVMProPath
         public string GetVMProPath()
         {
-            RegistryKey folderToRead = Registry.LocalMachine.OpenSubKey("Software\\Bralerio\\Visual LIC", true);
+            RegistryKey folderToRead = Registry.LocalMachine.OpenSubKey("Software\\Bralerio\\Visual LIC", false);
 
             if (folderToRead != null)
             {
                 vmProPath = folderToRead.GetValue("path").ToString();
+                folderToRead.Close();
             }
 
             return vmProPath;
