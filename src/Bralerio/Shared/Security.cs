@@ -179,10 +179,10 @@ namespace Bralerio.Shared
             System.Text.UTF8Encoding objEncoding = null;
             Byte[] bytesKey = null;
             Byte[] bytesString = null;
-            System.IO.MemoryStream msEncrypt = null;
-            String strEncrypted = "";
+            System.IO.MemoryStream msDecrypt = null;
+            String strDecrypted = "";
             System.Security.Cryptography.SymmetricAlgorithm objDataEncryption = null;
-            System.Security.Cryptography.CryptoStream csEncrypt = null;
+            System.Security.Cryptography.CryptoStream csDecrypt = null;
 
             try
             {
@@ -191,19 +191,19 @@ namespace Bralerio.Shared
                 objEncoding = new System.Text.UTF8Encoding();
                 bytesString = System.Convert.FromBase64String(strString);
 
-                msEncrypt = new System.IO.MemoryStream();
+                msDecrypt = new System.IO.MemoryStream();
 
                 objDataEncryption = new System.Security.Cryptography.DESCryptoServiceProvider();
 
-                csEncrypt = new System.Security.Cryptography.CryptoStream(msEncrypt, objDataEncryption.CreateDecryptor(bytesKey, VECTOR_IV_64), System.Security.Cryptography.CryptoStreamMode.Write);
+                csDecrypt = new System.Security.Cryptography.CryptoStream(msDecrypt, objDataEncryption.CreateDecryptor(bytesKey, VECTOR_IV_64), System.Security.Cryptography.CryptoStreamMode.Write);
 
-                csEncrypt.Write(bytesString, 0, bytesString.Length);
+                csDecrypt.Write(bytesString, 0, bytesString.Length);
 
-                csEncrypt.FlushFinalBlock();
+                csDecrypt.FlushFinalBlock();
 
-                strEncrypted = objEncoding.GetString(msEncrypt.ToArray());
+                strDecrypted = objEncoding.GetString(msDecrypt.ToArray());
 
-                return strEncrypted;
+                return strDecrypted;
             }
             catch
             {
@@ -214,9 +214,9 @@ namespace Bralerio.Shared
                 objEncoding = null;
                 bytesKey = null;
                 bytesString = null;
-                msEncrypt = null;
+                msDecrypt = null;
                 objDataEncryption = null;
-                csEncrypt = null;
+                csDecrypt = null;
             }
         }
 
@@ -279,23 +279,23 @@ namespace Bralerio.Shared
             System.Text.UTF8Encoding objEncoding = null;
             Byte[] bytesKey = null;
             Byte[] bytesString = null;
-            System.IO.MemoryStream msEncrypt = null;
-            System.Security.Cryptography.CryptoStream csEncrypt = null;
-            String strEncrypted = "";
+            System.IO.MemoryStream msDecrypt = null;
+            System.Security.Cryptography.CryptoStream csDecrypt = null;
+            String strDecrypted = "";
             System.Security.Cryptography.SymmetricAlgorithm objDataEncryption = null;
             try
             {
                 bytesKey = GetByteKeys256(strKey);
                 objEncoding = new System.Text.UTF8Encoding();
                 bytesString = System.Convert.FromBase64String(strString);
-                msEncrypt = new System.IO.MemoryStream();
+                msDecrypt = new System.IO.MemoryStream();
                 objDataEncryption = new System.Security.Cryptography.RijndaelManaged();
-                csEncrypt = new System.Security.Cryptography.CryptoStream(msEncrypt, objDataEncryption.CreateDecryptor(bytesKey,
+                csDecrypt = new System.Security.Cryptography.CryptoStream(msDecrypt, objDataEncryption.CreateDecryptor(bytesKey,
                     VECTOR_IV_256), System.Security.Cryptography.CryptoStreamMode.Write);
-                csEncrypt.Write(bytesString, 0, bytesString.Length);
-                csEncrypt.FlushFinalBlock();
-                strEncrypted = objEncoding.GetString(msEncrypt.ToArray());
-                return strEncrypted;
+                csDecrypt.Write(bytesString, 0, bytesString.Length);
+                csDecrypt.FlushFinalBlock();
+                strDecrypted = objEncoding.GetString(msDecrypt.ToArray());
+                return strDecrypted;
             }
             catch
             {
@@ -306,9 +306,9 @@ namespace Bralerio.Shared
                 objEncoding = null;
                 bytesKey = null;
                 bytesString = null;
-                msEncrypt = null;
+                msDecrypt = null;
                 objDataEncryption = null;
-                csEncrypt = null;
+                csDecrypt = null;
             }
         }
 
@@ -322,7 +322,7 @@ namespace Bralerio.Shared
             Byte[] bytesKey = null;
             System.IO.MemoryStream msEncrypt = null;
             Byte[] bytesStream = null;
-            int t = 0; ;
+            int bytesRead = 0;
             System.Security.Cryptography.SymmetricAlgorithm objDataEncryption = null;
             System.Security.Cryptography.CryptoStream csEncrypt = null;
             try
@@ -340,10 +340,10 @@ namespace Bralerio.Shared
                 inputStream.Position = 0;
                 do
                 {
-                    t = inputStream.Read(bytesStream, 0, 1000);
-                    if (t > 0) csEncrypt.Write(bytesStream, 0, t);
+                    bytesRead = inputStream.Read(bytesStream, 0, bytesStream.Length);
+                    if (bytesRead > 0) csEncrypt.Write(bytesStream, 0, bytesRead);
                 }
-                while (t > 0);
+                while (bytesRead > 0);
 
                 // The CryptoStream is not closed, since closing it would also close the
                 // MemoryStream being returned.
@@ -383,9 +383,9 @@ namespace Bralerio.Shared
         {
             Byte[] bytesKey = null;
             Byte[] bytesStream = null;
-            int t = 0;
-            System.Security.Cryptography.CryptoStream csEncrypt = null;
-            System.IO.MemoryStream msEncrypt = null;
+            int bytesRead = 0;
+            System.Security.Cryptography.CryptoStream csDecrypt = null;
+            System.IO.MemoryStream msDecrypt = null;
             System.Security.Cryptography.SymmetricAlgorithm objDataEncryption = null;
 
 
@@ -396,11 +396,11 @@ namespace Bralerio.Shared
                 bytesKey = GetByteKeys256(strKey);
 
 
-                msEncrypt = new System.IO.MemoryStream();
+                msDecrypt = new System.IO.MemoryStream();
 
                 objDataEncryption = new System.Security.Cryptography.RijndaelManaged();
 
-                csEncrypt = new System.Security.Cryptography.CryptoStream(msEncrypt, objDataEncryption.CreateDecryptor(bytesKey,
+                csDecrypt = new System.Security.Cryptography.CryptoStream(msDecrypt, objDataEncryption.CreateDecryptor(bytesKey,
                 VECTOR_IV_256), System.Security.Cryptography.CryptoStreamMode.Write);
 
 
@@ -408,14 +408,14 @@ namespace Bralerio.Shared
 
                 do
                 {
-                    t = inputStream.Read(bytesStream, 0, 1000);
-                    if (t > 0) csEncrypt.Write(bytesStream, 0, t);
+                    bytesRead = inputStream.Read(bytesStream, 0, bytesStream.Length);
+                    if (bytesRead > 0) csDecrypt.Write(bytesStream, 0, bytesRead);
                 }
-                while (t > 0);
-                csEncrypt.FlushFinalBlock();
+                while (bytesRead > 0);
+                csDecrypt.FlushFinalBlock();
 
-                msEncrypt.Flush();
-                return msEncrypt;
+                msDecrypt.Flush();
+                return msDecrypt;
 
 
 
@@ -429,7 +429,7 @@ namespace Bralerio.Shared
             {
 
                 objDataEncryption = null;
-                csEncrypt = null;
+                csDecrypt = null;
 
                 bytesKey = null;
 
@@ -534,7 +534,7 @@ namespace Bralerio.Shared
             System.IO.Stream inputStream = null;
             System.IO.Stream outputStream = null;
 
-            System.IO.MemoryStream msEncrypt = null;
+            System.IO.MemoryStream msDecrypt = null;
 
 
 
@@ -546,11 +546,11 @@ namespace Bralerio.Shared
                 inputStream = OpenFile(fileNameInput, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 outputStream = OpenFile(fileNameOutput, System.IO.FileMode.Create, System.IO.FileAccess.Write);
 
-                msEncrypt = DecryptStream256(strKey, inputStream);
+                msDecrypt = DecryptStream256(strKey, inputStream);
 
 
 
-                msEncrypt.WriteTo(outputStream);
+                msDecrypt.WriteTo(outputStream);
 
 
 
@@ -568,7 +568,7 @@ namespace Bralerio.Shared
             {
                 if (inputStream != null) inputStream.Close();
                 if (outputStream != null) outputStream.Close();
-                msEncrypt = null;
+                msDecrypt = null;
             }
 
 
