@@ -57,21 +57,21 @@ namespace Bralerio.Shared.VMGold.MF
         }
         public string GetAppStyleLibraryPath(LicenseType licenseType)
         {
-            string resourcesPath = "";
+            string appStyleLibraryPath = "";
 
             try
             {
                 if (licenseType == LicenseType.Network || (licenseType == LicenseType.Node && this.ApplicationMode() == "Node"))
-                    resourcesPath = ConfigurationSettings.AppSettings["ServerFolder"] + ConfigurationSettings.AppSettings["AppStyleLibrary"];
+                    appStyleLibraryPath = ConfigurationSettings.AppSettings["ServerFolder"] + ConfigurationSettings.AppSettings["AppStyleLibrary"];
                 else
-                    resourcesPath = ConfigurationSettings.AppSettings["ApplicationFolder"] + ConfigurationSettings.AppSettings["AppStyleLibrary"];
+                    appStyleLibraryPath = ConfigurationSettings.AppSettings["ApplicationFolder"] + ConfigurationSettings.AppSettings["AppStyleLibrary"];
             }
             catch
             {
                 throw;
             }
 
-            return resourcesPath;
+            return appStyleLibraryPath;
         }
 
         /// <summary>
