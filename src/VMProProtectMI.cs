@@ -11,77 +11,77 @@ namespace Bralerio.Shared.VMGold.MF
         #region Encrypt
         public string Encrypt(string Pass, string Strg)
         {
-            string myfnRet = ("");
+            string returnValue = "";
             try
             {
                 Strg = fnGarble(Pass, Strg);
-                string s = ("");
+                string hexText = "";
                 for (int i = 1; i <= Strings.Len(Strg); i++)
                 {
-                    string h = Conversion.Hex(Strings.Asc(Strings.Mid(Strg, i, 1)) + 10);
-                    if (Strings.Len(h) == 1)
+                    string hex = Conversion.Hex(Strings.Asc(Strings.Mid(Strg, i, 1)) + 10);
+                    if (Strings.Len(hex) == 1)
                     {
-                        h = ("0") + h;
+                        hex = "0" + hex;
                     }
-                    s += h;
+                    hexText += hex;
                 }
-                s = Strings.Format(Strings.Len(s), ("000")) + s;
-                myfnRet = s;
+                hexText = Strings.Format(Strings.Len(hexText), "000") + hexText;
+                returnValue = hexText;
             }
             catch
             {
-                myfnRet = ("");
+                returnValue = "";
             }
-            return myfnRet;
+            return returnValue;
         }
         #endregion
 
         #region Decrypt
         public string Decrypt(string Pass, string Strg)
         {
-            string myfnRet = ("");
+            string returnValue = "";
             try
             {
-                string s = Strings.Mid(Strg, 4, Convert.ToInt32(Conversion.Val(Strings.Left(Strg, 3))));
-                Strg = ("");
-                for (int i = 1; i <= Strings.Len(s); i = i + 2)
+                string hexText = Strings.Mid(Strg, 4, Convert.ToInt32(Conversion.Val(Strings.Left(Strg, 3))));
+                Strg = "";
+                for (int i = 1; i <= Strings.Len(hexText); i = i + 2)
                 {
-                    string h = Strings.Mid(s, i, 2);
-                    Strg += Strings.Chr(Convert.ToInt32(Conversion.Val("&H" + h) - 10));
+                    string hex = Strings.Mid(hexText, i, 2);
+                    Strg += Strings.Chr(Convert.ToInt32(Conversion.Val("&H" + hex) - 10));
                 }
-                myfnRet = fnGarble(Pass, Strg);
+                returnValue = fnGarble(Pass, Strg);
             }
             catch
             {
-                myfnRet = ("");
+                returnValue = "";
             }
-            return myfnRet;
+            return returnValue;
         }
         #endregion
 
         #region fnGarble
         private string fnGarble(string Pass, string Strg)
         {
-            string myfnRet = ("");
+            string returnValue = "";
             try
             {
-                int p = 1;
+                int passIndex = 1;
                 for (int i = 1; i <= Strings.Len(Strg); i++)
                 {
-                    int t = Strings.Asc(Strings.Mid(Pass, p, 1));
-                    p = p + 1;
-                    if (p > Strings.Len(Pass))
+                    int passCode = Strings.Asc(Strings.Mid(Pass, passIndex, 1));
+                    passIndex = passIndex + 1;
+                    if (passIndex > Strings.Len(Pass))
                     {
-                        p = 1;
+                        passIndex = 1;
                     }
-                    myfnRet += Strings.Chr(Strings.Asc(Strings.Mid(Strg, i, 1)) ^ t);
+                    returnValue += Strings.Chr(Strings.Asc(Strings.Mid(Strg, i, 1)) ^ passCode);
                 }
             }
             catch
             {
-                myfnRet = ("");
+                returnValue = "";
             }
-            return myfnRet;
+            return returnValue;
         }
         #endregion
 
